@@ -5,7 +5,13 @@
 internal static class Example {
 
 internal static unsafe int Main(string[] args) {
-    ushort vendor = System.Convert.ToUInt16(args[0], 16), product = System.Convert.ToUInt16(args[1], 16);
+    ushort vendor, product;
+    try {
+        (vendor, product) = (System.Convert.ToUInt16(args[0], 16), System.Convert.ToUInt16(args[1], 16));
+    } catch (System.Exception e) when (e is System.IndexOutOfRangeException or System.ArgumentException or System.FormatException or System.OverflowException) {
+        System.Console.WriteLine("usage: Example VENDOR PRODUCT, both ids in hex, such as 1234 5678");
+        return 1;
+    }
     libusb_context* context;
     int result = Module1.libusb_init(&context);
     if (result != 0) {
