@@ -3547,29 +3547,29 @@ internal static extern unsafe void free(void* p0);
 internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
 /// <summary>
-/// These two qrm overloads are the _Lockit constructors. One locks on behalf of an object, and the
-/// other locks a numbered lock statically. Each must be matched by the qrn of the same form and the
-/// same lock kind.
+/// These two overloads are the _Lockit constructors. One locks on behalf of an object, and the
+/// other locks a numbered lock statically. Each must be matched by the _Lockit_dtor of the same
+/// form and the same lock kind.
 /// </summary>
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?_Lockit_ctor@_Lockit@std@@CAXPAV12@H@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern unsafe void qrm(std._Lockit* p0, int p1);
+internal static extern unsafe void _Lockit_ctor(std._Lockit* p0, int p1);
 
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?_Lockit_ctor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern void qrm(int p0);
+internal static extern void _Lockit_ctor(int p0);
 
 /// <summary>
-/// These two qrn overloads are the matching _Lockit destructors that release the lock. Skipping one
+/// These two overloads are the matching _Lockit destructors that release the lock. Skipping one
 /// leaves the library lock held for every other thread.
 /// </summary>
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?_Lockit_dtor@_Lockit@std@@CAXPAV12@@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern unsafe void qrn(std._Lockit* p0);
+internal static extern unsafe void _Lockit_dtor(std._Lockit* p0);
 
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?_Lockit_dtor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern void qrn(int p0);
+internal static extern void _Lockit_dtor(int p0);
 
 [System.Runtime.InteropServices.DllImport("MSVCR110.dll", EntryPoint = "fputc", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
@@ -3642,7 +3642,7 @@ internal static extern unsafe tm* _gmtime64(long* p0);
 /// </summary>
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?setw@std@@YA?AU?$_Smanip@_J@1@_J@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern unsafe std.ta* qro(std.ta* p0, long p1);
+internal static extern unsafe std._Smanip* setw(std._Smanip* p0, long p1);
 
 /// <summary>
 /// This selects device configuration p1, and -1 puts the device into the unconfigured state. libusb
@@ -3894,12 +3894,12 @@ internal static extern unsafe int* _errno();
 internal static extern int _ismbblead(uint p0);
 
 /// <summary>
-/// qss is the global operator delete. It must only free memory that came from the matching operator
-/// new.
+/// This is the global operator delete. It must only free memory that came from the matching
+/// operator new.
 /// </summary>
 [System.Runtime.InteropServices.DllImport("MSVCR110.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern unsafe void qss(void* p0);
+internal static extern unsafe void delete(void* p0);
 
 /// <summary>
 /// A null p1 queries the current locale without changing it. The returned string belongs to the
@@ -4050,11 +4050,11 @@ internal static extern bool __uncaught_exception();
 /// </summary>
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?_Init_locks_ctor@_Init_locks@std@@CAXPAV12@@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern unsafe void qrp(std._Init_locks* p0);
+internal static extern unsafe void _Init_locks_ctor(std._Init_locks* p0);
 
 [System.Runtime.InteropServices.DllImport("MSVCP110.dll", EntryPoint = "?_Init_locks_dtor@_Init_locks@std@@CAXPAV12@@Z", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal static extern unsafe void qrq(std._Init_locks* p0);
+internal static extern unsafe void _Init_locks_dtor(std._Init_locks* p0);
 
 /// <summary>
 /// This returns a runtime-allocated copy of the locale's time names. The caller must free it.

@@ -149,6 +149,7 @@ namespace std {
     internal struct _Init_locks { }
     internal struct _Iostream_error_category { }
     internal struct _Lockit { }
+    internal struct _Smanip { }
     internal struct _System_error_category { }
     internal struct _Tuple_alloc_t { }
     internal struct allocator_arg_t { }
@@ -158,7 +159,6 @@ namespace std {
     internal struct ga { }
     internal struct gl { }
     internal struct piecewise_construct_t { }
-    internal struct ta { }
     internal struct wc { }
 
     internal struct locale {
