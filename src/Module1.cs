@@ -1484,7 +1484,7 @@ internal static double cpm;
 /// unloads. Its lifetime therefore bounds the facet pointers held in the locale.facet* fields.
 /// </summary>
 [System.Runtime.CompilerServices.FixedAddressValueType]
-internal static std._Fac_tidy_reg_t cpo;
+internal static std._Fac_tidy_reg_t _Fac_tidy_reg;
 
 [System.Runtime.CompilerServices.FixedAddressValueType]
 internal static std.piecewise_construct_t cpq;
@@ -1500,7 +1500,7 @@ internal static double cpt;
 /// at teardown.
 /// </summary>
 [System.Runtime.CompilerServices.FixedAddressValueType]
-internal static unsafe std._Fac_node* cpu;
+internal static unsafe std._Fac_node* _Fac_head;
 
 [System.Runtime.CompilerServices.FixedAddressValueType]
 internal static unsafe std.locale._Locimp* cpw;
@@ -2078,7 +2078,7 @@ internal static std.gl dkz;
 /// is not guaranteed to work.
 /// </summary>
 [System.Runtime.CompilerServices.FixedAddressValueType]
-internal static std._Init_cout dlb;
+internal static std._Init_cout init_cout;
 
 [System.Runtime.CompilerServices.FixedAddressValueType]
 internal static double dld;
@@ -2099,7 +2099,7 @@ internal static std.allocator_arg_t dlk;
 /// This is the same pattern as the cout initializer, applied to std::cerr.
 /// </summary>
 [System.Runtime.CompilerServices.FixedAddressValueType]
-internal static std._Init_cerr dln;
+internal static std._Init_cerr init_cerr;
 
 [System.Runtime.CompilerServices.FixedAddressValueType]
 internal static std.fo dlp;
